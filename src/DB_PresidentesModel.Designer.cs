@@ -6,6 +6,15 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("DB_PresidentesModel", "FK_Curso_Docente", "Docente", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFrameworkTest.Docente), "Curso", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFrameworkTest.Curso), true)]
+[assembly: EdmRelationshipAttribute("DB_PresidentesModel", "FK_Alumno_Curso_Alumno", "Alumno", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFrameworkTest.Alumno), "Alumno_Curso", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFrameworkTest.Alumno_Curso), true)]
+[assembly: EdmRelationshipAttribute("DB_PresidentesModel", "FK_Alumno_Curso_Curso", "Curso", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(EntityFrameworkTest.Curso), "Alumno_Curso", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(EntityFrameworkTest.Alumno_Curso), true)]
+
+#endregion
+
 namespace EntityFrameworkTest
 {
     #region Entities

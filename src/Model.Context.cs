@@ -1,5 +1,6 @@
 namespace EntityFrameworkTest
 {
+    using System;
     using System.Data.Objects;
     using System.Data.EntityClient;
     
@@ -9,6 +10,15 @@ namespace EntityFrameworkTest
     /// </summary>
     public class DB_PresidentesEntities : ObjectContext
     {
+        /// <summary>
+        /// Mono's System.Data.Entity lacks its embedded XSD schemas; the EntityFramework package
+        /// carries them under the same names, so a missing resource is looked up there.
+        /// </summary>
+        static DB_PresidentesEntities()
+        {
+            AppDomain.CurrentDomain.ResourceResolve += (sender, args) => typeof(System.Data.Entity.DbContext).Assembly;
+        }
+
         /// <summary>
         /// Reads the connection from the configuration entry named DB_PresidentesEntities; the
         /// second argument is the container name used to resolve entity set names.
