@@ -38,7 +38,7 @@ namespace EntityFrameworkTest.Tests
         [Fact]
         public void Start_ListsEveryPresidentAndEachPartyOnce()
         {
-            Assert.Equal(Stored().Select(p => p.PRE_codigo + " " + p.PRE_nombre + " " + p.PRE_apellidos + " " + p.PRE_partido), Filas());
+            Assert.Equal(StoredFilas(), Filas());
             Assert.Equal(new[] { "-- Seleccione --", "APRA", "Acción Popular" }, Partidos().Items.Cast<string>());
         }
 
@@ -93,7 +93,7 @@ namespace EntityFrameworkTest.Tests
 
             Assert.DoesNotContain(codigo, Stored().Select(p => p.PRE_codigo));
             Assert.Equal(2, Stored().Length);
-            Assert.Equal(Stored().Select(p => p.PRE_codigo + " " + p.PRE_nombre + " " + p.PRE_apellidos + " " + p.PRE_partido), Filas());
+            Assert.Equal(StoredFilas(), Filas());
         }
 
         [Fact]
@@ -173,6 +173,11 @@ namespace EntityFrameworkTest.Tests
             {
                 return db.Presidentes.ToList().OrderBy(p => p.PRE_codigo).ToArray();
             }
+        }
+
+        private static string[] StoredFilas()
+        {
+            return Stored().Select(p => p.PRE_codigo + " " + p.PRE_nombre + " " + p.PRE_apellidos + " " + p.PRE_partido).ToArray();
         }
 
         private string[] Filas()
