@@ -191,9 +191,24 @@ namespace EntityFrameworkTest.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
-        private ListView Lista() { return Control<ListView>("lsvPresis"); }
-        private ComboBox Partidos() { return Control<ComboBox>("cmbPartido"); }
-        private TextBox Texto(string name) { return Control<TextBox>(name); }
-        private Button Boton(string name) { return Control<Button>(name); }
+        private ListView Lista()
+        {
+            return Control<ListView>("lsvPresis");
+        }
+
+        private ComboBox Partidos()
+        {
+            return Control<ComboBox>("cmbPartido");
+        }
+
+        private TextBox Texto(string name)
+        {
+            return Control<TextBox>(name);
+        }
+
+        private Button Boton(string name)
+        {
+            return Control<Button>(name);
+        }
     }
 }
