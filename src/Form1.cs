@@ -12,11 +12,12 @@ namespace EntityFrameworkTest
         /// </summary>
         DB_PresidentesEntities db = new DB_PresidentesEntities();
         /// <summary>
-        /// Mode of the add button: 0 inserts a new row, 1 updates the row at index;
+        /// Mode of the add button: 0 inserts a new row, 1 updates the row whose code is codigo;
         /// SelectedIndexChanged sets 1 and limpiar resets to 0.
         /// </summary>
         int opc = 0;
         int index = 0;
+        int codigo = 0;
 
         public Form1()
         {
@@ -50,9 +51,9 @@ namespace EntityFrameworkTest
             }
             if (opc == 1)
             {
-                // The code is read from column 0 of the list, so the list must still hold the row
-                // selected before the click.
-                updatePResidente(Convert.ToInt32(lsvPresis.Items[index].SubItems[0].Text));
+                // The code was kept when the row was selected, as a filter may have rebuilt the
+                // list since.
+                updatePResidente(codigo);
                 MessageBox.Show("Actualizado Correctamente!!!");
                 btnAdd.Text = "AGREGAR";
                 opc = 0;
@@ -95,7 +96,8 @@ namespace EntityFrameworkTest
 
         /// <summary>
         /// Builds the filter choices: the placeholder text joined with every party, then made
-        /// distinct so each appears once. With no rows the placeholder query is empty too, so the
+        /// distinct so each appears once, and the placeholder put first, as the database returns
+        /// distinct rows in no set order. With no rows the placeholder query is empty too, so the
         /// combo ends up empty.
         /// </summary>
         private void listarPartidos()
@@ -103,7 +105,7 @@ namespace EntityFrameworkTest
             var v = (from r in db.Presidentes select "-- Seleccione --")
                 .Concat(from p in db.Presidentes select p.PRE_partido);
             cmbPartido.DisplayMember = "PRE_partido";
-            cmbPartido.DataSource = v.Distinct().ToList();
+            cmbPartido.DataSource = v.Distinct().AsEnumerable().OrderBy(partido => partido != "-- Seleccione --").ToList();
         }
 
         private void listarXpartidos(string partido)
@@ -147,6 +149,7 @@ namespace EntityFrameworkTest
             txtNombres.Text = lsvPresis.Items[index].SubItems[1].Text;
             txtApellidos.Text = lsvPresis.Items[index].SubItems[2].Text;
             txtPartido.Text = lsvPresis.Items[index].SubItems[3].Text;
+            codigo = Convert.ToInt32(lsvPresis.Items[index].SubItems[0].Text);
             btnAdd.Text = "ACTUALIZAR";
             opc = 1;
         }
@@ -169,9 +172,9 @@ namespace EntityFrameworkTest
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            // After a filter or reload the list may be shorter than when index was set, so an
-            // out-of-range index aborts the delete.
-            if (index >= lsvPresis.Items.Count) return;
+            // After a filter, reload or delete, index still names the row touched last, though
+            // none is selected now, so with no row selected nothing is deleted.
+            if (lsvPresis.SelectedItems.Count == 0) return;
             deletePresidente(Convert.ToInt32(lsvPresis.Items[index].SubItems[0].Text));
             MessageBox.Show("Eliminado Correctamente!!!");
             limpiar();

@@ -84,6 +84,21 @@ namespace EntityFrameworkTest.Tests
         }
 
         [Fact]
+        public void Editar_AfterTheFilterRebuildsTheListSavesTheSelectedRow()
+        {
+            var codigos = Stored().Select(p => p.PRE_codigo).ToArray();
+            Lista().Items[1].Selected = true;
+            Application.DoEvents();
+            Texto("txtNombres").Text = "Fernando Sebastián";
+            Partidos().SelectedIndex = 1;
+            Application.DoEvents();
+            ClickClosingMessage("btnAdd");
+
+            Assert.Equal("Fernando Sebastián", Stored().Single(p => p.PRE_codigo == codigos[1]).PRE_nombre);
+            Assert.Equal("Armando", Stored().Single(p => p.PRE_codigo == codigos[2]).PRE_nombre);
+        }
+
+        [Fact]
         public void Eliminar_DeletesSelectedRowFromDatabaseAndList()
         {
             var codigo = Stored()[0].PRE_codigo;
@@ -94,6 +109,9 @@ namespace EntityFrameworkTest.Tests
             Assert.DoesNotContain(codigo, Stored().Select(p => p.PRE_codigo));
             Assert.Equal(2, Stored().Length);
             Assert.Equal(StoredFilas(), Filas());
+
+            ClickClosingMessage("btnDelete");
+            Assert.Equal(2, Stored().Length);
         }
 
         [Fact]
