@@ -105,7 +105,8 @@ namespace EntityFrameworkTest
             var v = (from r in db.Presidentes select "-- Seleccione --")
                 .Concat(from p in db.Presidentes select p.PRE_partido);
             cmbPartido.DisplayMember = "PRE_partido";
-            cmbPartido.DataSource = v.Distinct().AsEnumerable().OrderBy(partido => partido != "-- Seleccione --").ToList();
+            cmbPartido.DataSource = v.Distinct().AsEnumerable()
+                .OrderBy(partido => partido != "-- Seleccione --").ToList();
         }
 
         private void listarXpartidos(string partido)
