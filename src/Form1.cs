@@ -53,7 +53,7 @@ namespace EntityFrameworkTest
             {
                 // The code was kept when the row was selected, as a filter may have rebuilt the
                 // list since.
-                updatePResidente(codigo);
+                updatePresidente(codigo);
                 MessageBox.Show("Actualizado Correctamente!!!");
                 btnAdd.Text = "AGREGAR";
                 opc = 0;
@@ -155,7 +155,7 @@ namespace EntityFrameworkTest
             opc = 1;
         }
 
-        private void updatePResidente(int cod)
+        private void updatePresidente(int cod)
         {
             var prSele = (from p in db.Presidentes where p.PRE_codigo == cod select p).FirstOrDefault();
             prSele.PRE_nombre = txtNombres.Text.Trim();
