@@ -29,12 +29,12 @@ namespace EntityFrameworkTest {
         /// <param name="creditos">Initial value of the creditos property.</param>
         /// <param name="id_docente">Initial value of the id_docente property.</param>
         public static Curso CreateCurso(int id, string nombre, int creditos, int id_docente) {
-            Curso d = new Curso();
-            d.id = id;
-            d.nombre = nombre;
-            d.creditos = creditos;
-            d.id_docente = id_docente;
-            return d;
+            Curso curso = new Curso();
+            curso.id = id;
+            curso.nombre = nombre;
+            curso.creditos = creditos;
+            curso.id_docente = id_docente;
+            return curso;
         }
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]

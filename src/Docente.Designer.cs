@@ -30,13 +30,13 @@ namespace EntityFrameworkTest {
         /// <param name="apellidos">Initial value of the apellidos property.</param>
         /// <param name="celular">Initial value of the celular property.</param>
         public static Docente CreateDocente(int codigo, int dni, string nombres, string apellidos, int celular) {
-            Docente d = new Docente();
-            d.codigo = codigo;
-            d.dni = dni;
-            d.nombres = nombres;
-            d.apellidos = apellidos;
-            d.celular = celular;
-            return d;
+            Docente docente = new Docente();
+            docente.codigo = codigo;
+            docente.dni = dni;
+            docente.nombres = nombres;
+            docente.apellidos = apellidos;
+            docente.celular = celular;
+            return docente;
         }
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]

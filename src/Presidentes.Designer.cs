@@ -25,9 +25,9 @@ namespace EntityFrameworkTest {
         /// </summary>
         /// <param name="pRE_codigo">Initial value of the PRE_codigo property.</param>
         public static Presidentes CreatePresidentes(int pRE_codigo) {
-            Presidentes d = new Presidentes();
-            d.PRE_codigo = pRE_codigo;
-            return d;
+            Presidentes presidentes = new Presidentes();
+            presidentes.PRE_codigo = pRE_codigo;
+            return presidentes;
         }
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]

@@ -25,9 +25,9 @@ namespace EntityFrameworkTest {
         /// </summary>
         /// <param name="uSU_codigo">Initial value of the USU_codigo property.</param>
         public static Usuarios CreateUsuarios(int uSU_codigo) {
-            Usuarios d = new Usuarios();
-            d.USU_codigo = uSU_codigo;
-            return d;
+            Usuarios usuarios = new Usuarios();
+            usuarios.USU_codigo = uSU_codigo;
+            return usuarios;
         }
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
